@@ -116,7 +116,8 @@ namespace GRAnotacoes.ViewModels
                     return;
                 }
 
-                view.EditaAnotacao(anotacao);
+                DialogRequest = new DialogRequest { DialogName = "Anotacao", Data = detalhe, Parameters = new object[] { anotacao } };
+                DialogResponse = new DialogResponse { Success = view.EditaAnotacao(anotacao) };
             }
             catch (System.ArgumentOutOfRangeException)
             {

@@ -1,0 +1,8 @@
+namespace Domain.selectable
+{
+    public class SelectableItem
+    {
+        public int Id { get; set; }
+        public string Descricao { get; set; }
+    }
+}

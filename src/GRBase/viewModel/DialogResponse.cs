@@ -1,0 +1,7 @@
+namespace GRBase.viewModel
+{
+    public class DialogResponse
+    {
+        public bool Success { get; set; }
+    }
+}
