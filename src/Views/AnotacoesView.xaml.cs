@@ -47,12 +47,10 @@ namespace GRAnotacoes.Views
         {
             var form = new DestinatarioDeEmailView(destinatarioDefault);
             form.ShowDialog();
-
-            if (form.DialogResult != System.Windows.Forms.DialogResult.OK)
-                return null;
+            var destinatario = form.DialogResult == System.Windows.Forms.DialogResult.OK ? form.Destinatario : null;
 
             form.Dispose();
-            return form.Destinatario;
+            return destinatario;
         }
 
         /// <summary>
