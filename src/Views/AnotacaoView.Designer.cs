@@ -169,7 +169,7 @@ namespace GRAnotacoes.Views
             this.btSalvar.TabIndex = 0;
             this.btSalvar.Text = "Salvar";
             this.btSalvar.UseVisualStyleBackColor = true;
-            this.btSalvar.Click += new System.EventHandler(this.btSAlvar_Click);
+            this.btSalvar.Click += new System.EventHandler(this.btSalvar_Click);
             // 
             // AnotacaoView
             // 

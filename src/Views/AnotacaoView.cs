@@ -42,7 +42,7 @@ namespace GRAnotacoes.Views
         /// <summary>
         /// Salva handles its own errors, so a failed save leaves the dialog open.
         /// </summary>
-        private void btSAlvar_Click(object sender, System.EventArgs e)
+        private void btSalvar_Click(object sender, System.EventArgs e)
         {
             viewModel.Salva();
         }
