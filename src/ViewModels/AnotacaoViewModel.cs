@@ -17,7 +17,6 @@ namespace GRAnotacoes.ViewModels
     {
         private readonly IView view;
         private readonly AnotacaoDTO anotacao;
-        private int numeroDeCaracteres;
 
         public bool IsCustomizacaoDORNEVO => Cache.ParametroDeSistemaCache.ValorDeParametroAsBool("DORNEVO_CUSTOMIZACAO_COMPRAS");
         /// <summary>
@@ -35,7 +34,7 @@ namespace GRAnotacoes.ViewModels
         /// For example, 1234 characters gives "1,234" with the current culture's group separator,
         /// and null text gives "0".
         /// </summary>
-        public string NumeroDeCaracteres { get { numeroDeCaracteres = Texto == null ? 0 : Texto.Length; return numeroDeCaracteres.ToString("#,##0"); } }
+        public string NumeroDeCaracteres => (Texto == null ? 0 : Texto.Length).ToString("#,##0");
 
         public AnotacaoViewModel(IView view, AnotacaoDTO anotacao)
         {
